@@ -19,13 +19,25 @@ public class ScreenTests
             yield return new object[] { name };
     }
 
-    private static Dictionary<string, object> Items(out Hashtable table)
+    // The arguments that the host passes along; items and table are checked against what was given.
+    private readonly Dictionary<string, object> given = new Dictionary<string, object> { { "ScreenName", "invoice" } };
+    private readonly Hashtable givenTable = new Hashtable { { "ScreenName", "invoice" } };
+    private Dictionary<string, object> items;
+    private Hashtable table;
+    private ISessionManager manager = new SessionManager();
+    private IMessage message;
+    private IScreenObjectLauncher launcher = null;
+    private IDataBroker broker = null;
+    private Exception ex = new Exception("failure");
+
+    public ScreenTests()
     {
-        table = new Hashtable { { "ScreenName", "invoice" } };
-        return new Dictionary<string, object> { { "ScreenName", "invoice" } };
+        items = given;
+        table = givenTable;
+        message = manager.GetMessageObject();
     }
 
-    private static void AssertUnchanged(Dictionary<string, object> given, Dictionary<string, object> items, Hashtable givenTable, Hashtable table)
+    private void AssertItemsUnchanged()
     {
         Assert.Same(given, items);
         Assert.Same(givenTable, table);
@@ -87,12 +99,7 @@ public class ScreenTests
     public void ConstructionAndViewHooks(string name)
     {
         IIlboCallOut callOut = (IIlboCallOut)Program.CreateScreen(name);
-        Hashtable table, givenTable;
-        Dictionary<string, object> items = Items(out table), given = items;
-        givenTable = table;
-        ISessionManager manager = new SessionManager();
         IContext context = (IContext)callOut;
-        Exception ex = new Exception("failure");
         Assert.True(callOut.Constructor_Start(ref items) && callOut.Constructor_Start(ref table));
         Assert.True(callOut.Constructor_After_InitializeControls(ref items) && callOut.Constructor_After_InitializeControls(ref table));
         Assert.True(callOut.Constructor_After_AddViewInfo(ref items) && callOut.Constructor_After_AddViewInfo(ref table));
@@ -117,17 +124,13 @@ public class ScreenTests
         callOut.AddViewInfo_End(ref table, ref manager, ref context);
         callOut.AddViewInfo_ErrHdlr(ref items, ref manager, ref context, ref ex);
         callOut.AddViewInfo_ErrHdlr(ref table, ref manager, ref context, ref ex);
-        AssertUnchanged(given, items, givenTable, table);
+        AssertItemsUnchanged();
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void StagedDataContextAndScreenDataHooks(string name)
     {
         IIlboCallOut callOut = (IIlboCallOut)Program.CreateScreen(name);
-        Hashtable table, givenTable;
-        Dictionary<string, object> items = Items(out table), given = items;
-        givenTable = table;
-        Exception ex = new Exception("failure");
         string control = "btnSave", link = "header", item = "InvoiceNo", value = "INV-0001", variable = "UserName", tab = "main", task = "save";
         long instance = 1;
         object contextValue = value;
@@ -145,9 +148,9 @@ public class ScreenTests
         callOut.SetDataItem_End(ref link, ref item, ref instance, ref value, ref table);
         callOut.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref items, ref ex);
         callOut.SetDataItem_ErrHdlr(ref link, ref item, ref instance, ref value, ref table, ref ex);
-        Assert.Equal("", callOut.GetDataItem_Start(ref link, ref item, ref instance, ref items) + callOut.GetDataItem_Start(ref link, ref item, ref instance, ref table));
-        Assert.Equal("", callOut.GetDataItem_End(ref link, ref item, ref instance, ref items) + callOut.GetDataItem_End(ref link, ref item, ref instance, ref table));
-        Assert.Equal("", callOut.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref items, ref ex) + callOut.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref table, ref ex));
+        Assert.Equal(new[] { "", "" }, new[] { callOut.GetDataItem_Start(ref link, ref item, ref instance, ref items), callOut.GetDataItem_Start(ref link, ref item, ref instance, ref table) });
+        Assert.Equal(new[] { "", "" }, new[] { callOut.GetDataItem_End(ref link, ref item, ref instance, ref items), callOut.GetDataItem_End(ref link, ref item, ref instance, ref table) });
+        Assert.Equal(new[] { "", "" }, new[] { callOut.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref items, ref ex), callOut.GetDataItem_ErrHdlr(ref link, ref item, ref instance, ref table, ref ex) });
         Assert.Equal(new long[] { 1, 1 }, new[] { callOut.GetDataItemInstances_Start(ref link, ref item, ref items), callOut.GetDataItemInstances_Start(ref link, ref item, ref table) });
         Assert.Equal(new long[] { 1, 1 }, new[] { callOut.GetDataItemInstances_End(ref link, ref item, ref items), callOut.GetDataItemInstances_End(ref link, ref item, ref table) });
         Assert.Equal(new long[] { 1, 1 }, new[] { callOut.GetDataItemInstances_ErrHdlr(ref link, ref item, ref items, ref ex), callOut.GetDataItemInstances_ErrHdlr(ref link, ref item, ref table, ref ex) });
@@ -180,22 +183,15 @@ public class ScreenTests
         callOut.GetTaskData_ErrHdlr(ref tab, ref task, ref node, ref ex);
         Assert.Same(givenNode, node);
         Assert.Equal(xml, document.OuterXml);
-        Assert.Equal("", callOut.GetDisplayURL_Start(ref tab) + callOut.GetDisplayURL_End(ref tab) + callOut.GetDisplayURL_ErrHdlr(ref tab, ref ex));
-        AssertUnchanged(given, items, givenTable, table);
+        Assert.Equal(new[] { "", "", "" }, new[] { callOut.GetDisplayURL_Start(ref tab), callOut.GetDisplayURL_End(ref tab), callOut.GetDisplayURL_ErrHdlr(ref tab, ref ex) });
+        AssertItemsUnchanged();
     }
 
     [Theory, MemberData(nameof(Screens))]
     public void StagedTaskAndServiceHooks(string name)
     {
         IIlboCallOut callOut = (IIlboCallOut)Program.CreateScreen(name);
-        Hashtable table;
-        Dictionary<string, object> items = Items(out table);
         IContext context = (IContext)callOut;
-        ISessionManager manager = new SessionManager();
-        IMessage message = manager.GetMessageObject();
-        IScreenObjectLauncher launcher = null;
-        IDataBroker broker = null;
-        Exception ex = new Exception("failure");
         string service = "sinvwinv_save";
         bool serviceResult = false;
         string[] urls = new string[12];
@@ -237,16 +233,9 @@ public class ScreenTests
     public void AsynchronousHooks(string name)
     {
         IIlboCallOut callOut = (IIlboCallOut)Program.CreateScreen(name);
-        Hashtable table;
-        Dictionary<string, object> items = Items(out table);
         IContext context = (IContext)callOut;
-        ISessionManager manager = new SessionManager();
-        IMessage message = manager.GetMessageObject();
-        IScreenObjectLauncher launcher = null;
-        IDataBroker broker = null;
         VWRequestState state = new VWRequestState();
         IAsyncResult result = System.Threading.Tasks.Task.FromResult(true);
-        Exception ex = new Exception("failure");
         bool serviceResult = false;
         bool[] results =
         {
