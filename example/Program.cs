@@ -56,9 +56,9 @@ namespace ScreenHost
                 screens.Add(screen);
             }
 
-            Message messages = (Message)StartSession().GetMessageObject();
+            StartSession();
             foreach (object screen in screens)
-                Visit(screen, pairs, messages);
+                Visit(screen, pairs);
             return 0;
         }
 
@@ -98,7 +98,7 @@ namespace ScreenHost
             Console.WriteLine("  " + call + " -> " + string.Join(", ", Array.ConvertAll(results, Format)));
         }
 
-        private static void Visit(object screen, List<string[]> pairs, Message messages)
+        private static void Visit(object screen, List<string[]> pairs)
         {
             string name = screen.GetType().Name;
             IILBO ilbo = (IILBO)screen;
@@ -107,6 +107,7 @@ namespace ScreenHost
             Dictionary<string, object> items = new Dictionary<string, object> { { "ScreenName", name } };
             ISessionManager manager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
             IMessage message = manager.GetMessageObject();
+            Message messages = (Message)message;
             IScreenObjectLauncher launcher = null;
             IDataBroker broker = null;
             Console.WriteLine("screen " + name);
