@@ -243,14 +243,13 @@ namespace sinvwinv_
         }
 
         /// <summary>
-        /// Returns the boxed value true for any context name. The staged GetContextValue hooks
-        /// below return null instead, so a caller must not treat the two as interchangeable.
+        /// Returns null for any context name, as the staged GetContextValue hooks below do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
             try
             {
-                return true;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1595,7 +1594,7 @@ namespace sinvwinv_
         }
 
         /// <summary>
-        /// Returns null at each stage, unlike the non-staged GetContextValue, which returns true.
+        /// Returns null at each stage, as the non-staged GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

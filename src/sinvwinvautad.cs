@@ -233,9 +233,8 @@ namespace sinvwinv_
         {
             try
             {
-               // The boolean true is returned for any context name, so a caller that casts the
-               // result to another type fails at the cast.
-               return true;
+               // No context value is kept, so null is returned for any context name.
+               return null;
             }
             catch (System.Exception e)
             {

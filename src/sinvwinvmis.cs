@@ -251,9 +251,9 @@ namespace sinvwinv_
         {
             try
             {
-                // Returns a boxed true for every context name. The _Start, _End and _ErrHdlr
-                // variants of this hook return null instead.
-                return true;
+                // Returns null for every context name, as the _Start, _End and _ErrHdlr
+                // variants of this hook do.
+                return null;
             }
             catch (System.Exception ex)
             {

@@ -403,11 +403,9 @@ namespace sinvwinv_
             {
                 #region GetContextValue
 
-                // Returns boxed true, not null, for every context name, including null. The
-                // GetContextValue_Start, _End and _ErrHdlr hooks below return null, so a caller
-                // testing for null sees a different result depending on which entry point it
-                // reaches.
-                return true;
+                // Returns null for every context name, including null, as the
+                // GetContextValue_Start, _End and _ErrHdlr hooks below do.
+                return null;
                 #endregion GetContextValue
             }
             catch (Exception ex)
@@ -2615,7 +2613,7 @@ namespace sinvwinv_
 
         #region GetContextValue
         /// <summary>
-        /// Returns null for every name, unlike the IILBO GetContextValue, which returns true.
+        /// Returns null for every name, as the IILBO GetContextValue does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

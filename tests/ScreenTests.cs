@@ -92,7 +92,7 @@ public class ScreenTests
     {
         IContext context = (IContext)Program.CreateScreen(name);
         context.SetContextValue("InvoiceNo", "INV-0001");
-        Assert.Equal(true, context.GetContextValue("InvoiceNo"));
+        Assert.Null(context.GetContextValue("InvoiceNo"));
     }
 
     [Theory, MemberData(nameof(Screens))]
