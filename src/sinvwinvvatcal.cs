@@ -3248,7 +3248,7 @@ namespace sinvwinv_
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 // The message object comes from the session manager on each call and is not kept
                 // in a field, so each request writes to its own session's list.
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The order is code, text, method description, an empty field, then "5". Callers
                 // pass their ILBO code first and the exception text second, so swapping those two
                 // would file every message under the wrong code.
