@@ -2418,7 +2418,7 @@ namespace sinvwinv_
                 // argument is the same constant on every call.
                 msg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception e)
+            catch (Exception)
             {
             }
 
